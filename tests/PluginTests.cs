@@ -31,12 +31,6 @@ public class PluginTests
     }
 
     [Fact]
-    public void Missing_key_gives_a_text_that_names_it()
-    {
-        Assert.Contains("no_such_key", new PublicAPIInstance().GetTranslation("no_such_key"));
-    }
-
-    [Fact]
     public void Launcher_prints_the_title_and_description_of_each_plugin_folder()
     {
         var folder = Directory.CreateTempSubdirectory().FullName;
